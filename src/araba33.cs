@@ -1,0 +1,13 @@
+using UnityEngine;
+[System.Serializable]
+public class araba33 : MonoBehaviour {
+	public Texture btnTexture;
+			public GUISkin skiss;
+	public AudioClip impact;
+				  	 					 void OnGUI(){
+     				GUI.skin=skiss;
+// Same rect as araba3; only the target scene differs.
+if(GUI.Button(new Rect(Screen.width *0.25f,Screen.height*0.6f,Screen.width * 0.25f,Screen.height * 0.35f), ""))
+{
+	Application.LoadLevel("alfarenkdesen2");
+}}}

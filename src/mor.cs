@@ -1,0 +1,49 @@
+using System;
+using Boo.Lang;
+using UnityEngine;
+
+[Serializable]
+public class mor : MonoBehaviour
+{
+	public Material meat;
+
+	public Material meat1;
+
+	public float ass;
+
+	public Color sas;
+
+	public GUISkin skiss;
+
+	public mor()
+	{
+		sas = Color.blue;
+	}
+
+	public virtual void Start()
+	{
+	}
+
+	public virtual void Update()
+	{
+	}
+
+	public virtual void OnGUI()
+	{
+		GUI.skin = skiss;
+		// Slot at 50% height; nothing sits at 40%, between siyah at 30% and this button.
+		if (GUI.Button(new Rect((float)Screen.width * 0.8f, (float)Screen.height * 0.5f, (float)Screen.width * 0.15f, (float)Screen.height * 0.09f), string.Empty))
+		{
+			// Alpha stays as sas already holds it; only r, g and b are set.
+			sas.r = 0.227f;
+			sas.g = 0.012f;
+			sas.b = 0.373f;
+			meat.color = sas;
+			meat1.color = sas;
+		}
+	}
+
+	public virtual void Main()
+	{
+	}
+}
