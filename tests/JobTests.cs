@@ -8,8 +8,8 @@ public class JobTests
 {
 	const string Red = "0.600 0.027 0.027 1.000", Black = "0.000 0.000 0.000 1.000", White = "1.000 1.000 1.000 1.000";
 
-	static string[] Run(string script, float x, float y, float seconds = 1, float timeScale = 1) =>
-		Host.Run(script, (x, y), seconds, timeScale: timeScale).ToArray();
+	static string[] Run(string script, float x, float y, float timeScale = 1) =>
+		Host.Run(script, (x, y), timeScale: timeScale).ToArray();
 
 	[Fact]
 	public void PlayFromTheMainMenu() =>
