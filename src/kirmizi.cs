@@ -32,7 +32,7 @@ public class kirmizi : MonoBehaviour
 	{
 		GUI.skin = skiss;
 		// Slot at 20% of screen height; at 1920x1080 the rect is x=1536, y=216, 288 by about 97.
-		if (GUI.Button(new Rect((float)Screen.width * 0.8f, (float)Screen.height * 0.2f, (float)Screen.width * 0.15f, (float)Screen.height * 0.09f), string.Empty))
+		if (GUI.Button(new Rect(Screen.width * 0.8f, Screen.height * 0.2f, Screen.width * 0.15f, Screen.height * 0.09f), string.Empty))
 		{
 			// Only r, g and b change, so alpha stays as sas already holds it.
 			sas.r = 0.6f;

@@ -32,7 +32,7 @@ public class mavi : MonoBehaviour
 	{
 		GUI.skin = skiss;
 		// Slot at 60% height, one 10% step below mor; buttons 9% tall leave a 1% gap.
-		if (GUI.Button(new Rect((float)Screen.width * 0.8f, (float)Screen.height * 0.6f, (float)Screen.width * 0.15f, (float)Screen.height * 0.09f), string.Empty))
+		if (GUI.Button(new Rect(Screen.width * 0.8f, Screen.height * 0.6f, Screen.width * 0.15f, Screen.height * 0.09f), string.Empty))
 		{
 			// Only r, g and b change; alpha keeps the value sas already has.
 			sas.r = 0.055f;

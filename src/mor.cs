@@ -32,7 +32,7 @@ public class mor : MonoBehaviour
 	{
 		GUI.skin = skiss;
 		// Slot at 50% height; nothing sits at 40%, between siyah at 30% and this button.
-		if (GUI.Button(new Rect((float)Screen.width * 0.8f, (float)Screen.height * 0.5f, (float)Screen.width * 0.15f, (float)Screen.height * 0.09f), string.Empty))
+		if (GUI.Button(new Rect(Screen.width * 0.8f, Screen.height * 0.5f, Screen.width * 0.15f, Screen.height * 0.09f), string.Empty))
 		{
 			// Alpha stays as sas already holds it; only r, g and b are set.
 			sas.r = 0.227f;

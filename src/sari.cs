@@ -27,7 +27,7 @@ public class sari : MonoBehaviour
 	{
 		GUI.skin = skiss;
 		// Slot at 80% height, between yesil at 70% and turuncu at 90%.
-		if (GUI.Button(new Rect((float)Screen.width * 0.8f, (float)Screen.height * 0.8f, (float)Screen.width * 0.15f, (float)Screen.height * 0.09f), string.Empty))
+		if (GUI.Button(new Rect(Screen.width * 0.8f, Screen.height * 0.8f, Screen.width * 0.15f, Screen.height * 0.09f), string.Empty))
 		{
 			// Unlike the other buttons, this assigns the full Color.yellow, alpha included.
 			meat.color = Color.yellow;

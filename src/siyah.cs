@@ -32,7 +32,7 @@ public class siyah : MonoBehaviour
 	{
 		GUI.skin = skiss;
 		// Slot at 30% height, directly under kirmizi at 20%, with a 1% gap.
-		if (GUI.Button(new Rect((float)Screen.width * 0.8f, (float)Screen.height * 0.3f, (float)Screen.width * 0.15f, (float)Screen.height * 0.09f), string.Empty))
+		if (GUI.Button(new Rect(Screen.width * 0.8f, Screen.height * 0.3f, Screen.width * 0.15f, Screen.height * 0.09f), string.Empty))
 		{
 			// Only r, g and b change, so alpha persists from sas.
 			sas.r = 0.082f;

@@ -32,7 +32,7 @@ public class turuncu : MonoBehaviour
 	{
 		GUI.skin = skiss;
 		// Lowest slot: 90% plus 9% height ends at 99% of the screen, so it stays visible.
-		if (GUI.Button(new Rect((float)Screen.width * 0.8f, (float)Screen.height * 0.9f, (float)Screen.width * 0.15f, (float)Screen.height * 0.09f), string.Empty))
+		if (GUI.Button(new Rect(Screen.width * 0.8f, Screen.height * 0.9f, Screen.width * 0.15f, Screen.height * 0.09f), string.Empty))
 		{
 			// Alpha is kept from sas; only r, g and b are set.
 			sas.r = 0.969f;

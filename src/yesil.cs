@@ -32,7 +32,7 @@ public class yesil : MonoBehaviour
 	{
 		GUI.skin = skiss;
 		// Slot at 70% height, between mavi at 60% and sari at 80%.
-		if (GUI.Button(new Rect((float)Screen.width * 0.8f, (float)Screen.height * 0.7f, (float)Screen.width * 0.15f, (float)Screen.height * 0.09f), string.Empty))
+		if (GUI.Button(new Rect(Screen.width * 0.8f, Screen.height * 0.7f, Screen.width * 0.15f, Screen.height * 0.09f), string.Empty))
 		{
 			// Only r, g and b change; alpha keeps the value sas already has.
 			sas.r = 0.035f;
