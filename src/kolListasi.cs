@@ -12,9 +12,8 @@ public bool secd1;
 		secd1 = true;
 	}
 	public void Update(){
-		bool b =true;
 		// After the wait, every Update requests the load.
-		if (secd1 == b) {
+		if (secd1) {
 			Application.LoadLevel("maps");
 		}}}
 [System.Serializable]
@@ -26,7 +25,6 @@ public bool secd1;
 		secd1 = true;
 	}
 	public void Update(){
-		bool b =true;
-		if (secd1 == b) {
+		if (secd1) {
 			Application.LoadLevel("maps2");
 		}}}
