@@ -30,7 +30,7 @@ public class mor : MonoBehaviour
 	public virtual void OnGUI()
 	{
 		GUI.skin = skiss;
-		// Slot at 50% height; nothing sits at 40%, between siyah at 30% and this button.
+		// Slot at 50% height, between beyaz at 40% and mavi at 60%.
 		if (GUI.Button(new Rect(Screen.width * 0.8f, Screen.height * 0.5f, Screen.width * 0.15f, Screen.height * 0.09f), string.Empty))
 		{
 			// Alpha stays as sas already holds it; only r, g and b are set.
